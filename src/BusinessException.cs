@@ -9,6 +9,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core
 	/// Marks errors from business rules so callers can tell them apart from system failures by type
 	/// and show the message to the user.
 	/// </summary>
+	[Serializable]
 	public class BusinessException : System.Exception
 	{
 		/// <summary>

@@ -10,7 +10,7 @@ using System.Text;
 using System.Web;
 using System.Xml;
 using System.Xml.Xsl;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -414,8 +414,8 @@ namespace ZENDAVO.JalbeMex.Framework.Core
         }
 
         /// <summary>
-        /// Builds the same message as SendEmail(MailArguments) and also sends it through the
-        /// blocking Send call.
+        /// Builds the same message as SendEmail(MailArguments) and sends it asynchronously;
+        /// SmtpClient_OnCompleted reports the result with the message as UserState.
         /// </summary>
         public static void SendAsync(MailArguments mailArguments)
         {
@@ -530,7 +530,8 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             message.Priority = mailArguments.Priority;
 
             SmtpClient smtpClient = PrepareSmtpClient();
-            smtpClient.Send(message);
+            smtpClient.SendCompleted += SmtpClient_OnCompleted;
+            smtpClient.SendAsync(message, message);
         }
 
         /// <summary>
