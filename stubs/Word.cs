@@ -50,7 +50,11 @@ namespace Microsoft.Office.Interop.Word
 
         internal Document(string fileName)
         {
-            _content = XDocument.Load(fileName);
+            // Opened as a file, not as a URI, so that a path with backslashes stays as it is.
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                _content = XDocument.Load(stream);
+            }
         }
 
         public void ExportAsFixedFormat(string OutputFileName, WdExportFormat ExportFormat, bool OpenAfterExport, WdExportOptimizeFor OptimizeFor, WdExportRange Range, int From, int To, WdExportItem Item, bool IncludeDocProps, bool KeepIRM, WdExportCreateBookmarks CreateBookmarks, bool DocStructureTags, bool BitmapMissingFonts, bool UseISO19005_1, ref object FixedFormatExtClassPtr)
