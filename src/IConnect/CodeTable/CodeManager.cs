@@ -23,7 +23,7 @@ namespace ZENDAVO.IConnect.CodeTable
             {
                 if ((string)code.Attribute("category") == category && (string)code.Attribute("status") == status)
                 {
-                    table.Rows.Add((string)code.Attribute("category"), (string)code.Attribute("code"), (string)code.Attribute("value"), (string)code.Attribute("status"));
+                    table.Rows.Add(category, (string)code.Attribute("code"), (string)code.Attribute("value"), status);
                 }
             }
             return table;

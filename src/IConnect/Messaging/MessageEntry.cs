@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 
 namespace ZENDAVO.IConnect.Messaging
 {
@@ -19,12 +20,12 @@ namespace ZENDAVO.IConnect.Messaging
         /// </summary>
         protected string Fill(params object[] values)
         {
-            string text = _text;
-            for (int i = 0; i < values.Length; i++)
+            // One pass over the text, so a value that itself holds "{1}" is not filled again.
+            return Regex.Replace(_text, @"\{(\d+)\}", m =>
             {
-                text = text.Replace("{" + i + "}", Convert.ToString(values[i]));
-            }
-            return text;
+                int index = int.Parse(m.Groups[1].Value);
+                return index < values.Length ? Convert.ToString(values[index]) : m.Value;
+            });
         }
 
         public override string ToString()
