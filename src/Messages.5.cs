@@ -49,12 +49,11 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             /// Fail to call HierarchyManager to verify UI operation priviledge.HierarchyManager return {0} when verifying the UI operation priviledge for user {1} with UI operation code {2}.
             /// LogCategory: SystemError
             /// </summary>
-            public MessageEntry1 GEN9001
+            public MessageEntry3 GEN9001
             {
-                // The entry type fixes how many values a caller supplies, here one. Changing
-                // MessageEntry1 to another arity changes the type every caller receives and breaks
-                // calls written for the current count.
-                get { return new MessageEntry1(Messages.Manager.GetMessage("Sys", "GEN9001")); }
+                // The entry type fixes how many values a caller supplies, here three: the result,
+                // the user and the UI operation code.
+                get { return new MessageEntry3(Messages.Manager.GetMessage("Sys", "GEN9001")); }
             }
 
             /// <summary>

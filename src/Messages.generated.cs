@@ -685,13 +685,13 @@ namespace ZENDAVO.JalbeMex.Framework.Core
 			}
 
 			/// <summary>
-			/// Gets a MessageEntry0 for this message: 用户{0}修改了关于打印设置的程序配置文件。
+			/// Gets a MessageEntry1 for this message: 用户{0}修改了关于打印设置的程序配置文件。
 			/// </summary>
-			public MessageEntry0 AD0050
+			public MessageEntry1 AD0050
 			{
 				get
 				{
-					return new MessageEntry0(Messages.Manager.GetMessage("Business", "AD0050"));
+					return new MessageEntry1(Messages.Manager.GetMessage("Business", "AD0050"));
 				}
 			}
 
@@ -1048,13 +1048,13 @@ namespace ZENDAVO.JalbeMex.Framework.Core
 			}
 
 			/// <summary>
-			/// Gets a MessageEntry0 for this message: 数据库连接串中没有{0}的维护项。
+			/// Gets a MessageEntry1 for this message: 数据库连接串中没有{0}的维护项。
 			/// </summary>
-			public MessageEntry0 AD0083
+			public MessageEntry1 AD0083
 			{
 				get
 				{
-					return new MessageEntry0(Messages.Manager.GetMessage("Business", "AD0083"));
+					return new MessageEntry1(Messages.Manager.GetMessage("Business", "AD0083"));
 				}
 			}
 

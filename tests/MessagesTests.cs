@@ -19,6 +19,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core.Tests
         {
             Assert.Equal("3개의 파일 IMPORT에 실패하여, DB에 반영하지 않습니다.", Messages.Business.AL0009.Format(3));
             Assert.Equal("用户：ann，在模块：Fees中访问UI接口定义文件错误。异常信息：{2}", Messages.Business.AD0008.Format("ann", "Fees"));
+            Assert.Equal("Fail to call HierarchyManager to verify UI operation priviledge.HierarchyManager return False when verifying the UI operation priviledge for user ann with UI operation code FEE01.", Messages.Sys.GEN9001.Format(false, "ann", "FEE01"));
         }
 
         [Fact]
