@@ -285,8 +285,12 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             message.IsBodyHtml = true;
             // SmtpClient takes its host, port and credentials from the system.net/mailSettings
             // configuration.
-            SmtpClient smtpClient = PrepareSmtpClient();
-            smtpClient.Send(message);
+            // Disposing the message closes its attachment and linked resource streams.
+            using (message)
+            using (SmtpClient smtpClient = PrepareSmtpClient())
+            {
+                smtpClient.Send(message);
+            }
         }
 
         /// <summary>
@@ -409,8 +413,12 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             message.IsBodyHtml = mailArguments.IsBodyHtml;
             message.Priority = mailArguments.Priority;
 
-            SmtpClient smtpClient = PrepareSmtpClient();
-            smtpClient.Send(message);
+            // Disposing the message closes its attachment and linked resource streams.
+            using (message)
+            using (SmtpClient smtpClient = PrepareSmtpClient())
+            {
+                smtpClient.Send(message);
+            }
         }
 
         /// <summary>
@@ -535,7 +543,8 @@ namespace ZENDAVO.JalbeMex.Framework.Core
         }
 
         /// <summary>
-        /// Completion handler that expects the MailMessage as UserState. It logs to the console.
+        /// Completion handler that expects the MailMessage as UserState. It logs to the console,
+        /// then disposes the message and the SmtpClient that sent it.
         /// </summary>
         public static void SmtpClient_OnCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
@@ -545,7 +554,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             {
                 Console.WriteLine("Send canceled for mail with subject [{0}].", subject);
             }
-            if (e.Error != null)
+            else if (e.Error != null)
             {
                 Console.WriteLine("Error {1} occurred when sending mail [{0}] ", subject, e.Error.ToString());
             }
@@ -553,6 +562,8 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             {
                 Console.WriteLine("Message [{0}] sent.", subject);
             }
+            message.Dispose();
+            ((SmtpClient)sender).Dispose();
         }
         #endregion
 
@@ -1364,14 +1375,14 @@ namespace ZENDAVO.JalbeMex.Framework.Core
         /// </summary>
         public static byte[] GetPdfByteFormWord(byte[] filebyte)
         {
-            // The GUID keeps the temp file names unique within the folder.
+            // The GUID names this call's own folder under Temp, so calls running at the same time
+            // do not touch each other's files.
             string guid = System.Guid.NewGuid().ToString("N");
             FileStream fws;
-            string tmppath = AppDomain.CurrentDomain.BaseDirectory + "WordTemplate\\Temp";
+            string tmppath = AppDomain.CurrentDomain.BaseDirectory + "WordTemplate\\Temp\\" + guid;
             object source = tmppath;
             string destfile = tmppath + "\\" + guid + "pdf.pdf";
-            // The whole Temp folder is deleted and recreated on each call, so any files already in
-            // it are removed.
+            // The call's folder is created empty, and removed once the PDF has been read.
             if (Directory.Exists(tmppath))
                 Directory.Delete(tmppath, true);
             Directory.CreateDirectory(tmppath);
@@ -1403,25 +1414,32 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             bool useISO19005_1 = false;
             // The source document is opened read-only, and it is closed without saving.
             object readOnly = true;
-            oDoc = oWord.Documents.Open(ref source, ref oMissing, ref readOnly, ref oMissing, ref oMissing,
-                  ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-                  ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
-            if (oDoc != null)
-                oDoc.ExportAsFixedFormat(destfile, exportFormat,
-                openAfterExport, exportOptimizeFor, exportRange, startPage,
-                endPage, exportItem, includeDocProps, keepIRM,
-                exportCreateBookmarks, docStructureTags, bitmapMissingFonts,
-                useISO19005_1, ref oMissing);
             object SaveChanges = false;
-            oDoc.Close(ref SaveChanges, ref oMissing, ref oMissing);
-            oWord.Quit(ref SaveChanges, ref oMissing, ref oMissing);
+            // Word is quit even when opening or exporting the document throws.
+            try
+            {
+                oDoc = oWord.Documents.Open(ref source, ref oMissing, ref readOnly, ref oMissing, ref oMissing,
+                      ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+                      ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
+                if (oDoc != null)
+                    oDoc.ExportAsFixedFormat(destfile, exportFormat,
+                    openAfterExport, exportOptimizeFor, exportRange, startPage,
+                    endPage, exportItem, includeDocProps, keepIRM,
+                    exportCreateBookmarks, docStructureTags, bitmapMissingFonts,
+                    useISO19005_1, ref oMissing);
+                oDoc.Close(ref SaveChanges, ref oMissing, ref oMissing);
+            }
+            finally
+            {
+                oWord.Quit(ref SaveChanges, ref oMissing, ref oMissing);
+            }
             // The collect and wait-for-finalizers calls release the COM references held for Word
             // after Quit.
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            if (File.Exists(destfile))
-                return File.ReadAllBytes(destfile);
-            return null;
+            byte[] pdf = File.Exists(destfile) ? File.ReadAllBytes(destfile) : null;
+            Directory.Delete(tmppath, true);
+            return pdf;
         }
 
         /// <summary>
