@@ -199,19 +199,16 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             {
                 message.ReplyTo = new MailAddress(mailArguments.ReplyToAddress.Trim(), mailArguments.ReplyToDisplayName.Trim());
             }
-            foreach (string strTo in mailArguments.To)
+            foreach (string to in mailArguments.To)
             {
-                string to = strTo;
                 message.To.Add(to);
             }
-            foreach (string strCc in mailArguments.Cc)
+            foreach (string cc in mailArguments.Cc)
             {
-                string cc = strCc;
                 message.CC.Add(cc);
             }
-            foreach (string strBcc in mailArguments.Bcc)
+            foreach (string bcc in mailArguments.Bcc)
             {
-                string bcc = strBcc;
                 message.Bcc.Add(bcc);
             }
             // The subject is trimmed, so SubjectTitle must be set.
@@ -222,11 +219,10 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             {
                 foreach (string filePath in mailArguments.Attachments)
                 {
-                    string filetoAttach = filePath;
                     // Attachment paths that are empty or do not exist are skipped silently.
-                    if (filetoAttach.IsNotNullAndNotEmpty() && System.IO.File.Exists(filetoAttach.Trim()))
+                    if (filePath.IsNotNullAndNotEmpty() && System.IO.File.Exists(filePath.Trim()))
                     {
-                        message.Attachments.Add(new Attachment(filetoAttach.Trim(), "application/octet-stream"));
+                        message.Attachments.Add(new Attachment(filePath.Trim(), "application/octet-stream"));
                     }
                 }
             }
@@ -255,21 +251,20 @@ namespace ZENDAVO.JalbeMex.Framework.Core
                 string imageToAttachPath = string.Empty;
                 foreach (string imageName in mailArguments.ImageNames)
                 {
-                    string imageToAttach = imageName;
                     if (HttpContext.Current != null)
                     {
                         // In a web request, images resolve under ~/bin/Images. Otherwise they
                         // resolve under the application base directory.
-                        imageToAttachPath = HttpContext.Current.Server.MapPath("~/bin/Images/" + imageToAttach);
+                        imageToAttachPath = HttpContext.Current.Server.MapPath("~/bin/Images/" + imageName);
                     }
                     else
                     {
-                        imageToAttachPath = System.IO.Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory + "/Images/" + imageToAttach);
+                        imageToAttachPath = System.IO.Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory + "/Images/" + imageName);
                     }
-                    if (null != imageToAttach && imageToAttach.Length > 0 && File.Exists(imageToAttachPath))
+                    if (null != imageName && imageName.Length > 0 && File.Exists(imageToAttachPath))
                     {
                         LinkedResource imageLink = new LinkedResource(imageToAttachPath);
-                        imageLink.ContentId = imageToAttach;
+                        imageLink.ContentId = imageName;
                         htmlView.LinkedResources.Add(imageLink);
                     }
                 }
@@ -599,8 +594,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core
                 newNode = nodeMaster.AppendChild(doc.CreateElement(node.Key));
                 newNode.InnerText = node.Value;
             }
-            var result = doc.InnerXml;
-            return result;
+            return doc.InnerXml;
         }
 
         public static string GetText(this CommonConstants.Common.Business.UserAccessControl.DataFilterExist datafilterExist)
@@ -1079,7 +1073,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core
                         foreach (DataColumn col in dt.Columns)
                         {
                             // Column width elements are written only when headers are appended.
-                            writer.WriteLine(string.Format("<Column ss:Width=\"200\" ss:AutoFitWidth=\"1\"  />"));
+                            writer.WriteLine("<Column ss:Width=\"200\" ss:AutoFitWidth=\"1\"  />");
                         }
                         writer.WriteLine("<Row>");
                         foreach (DataColumn col in dt.Columns)
@@ -1087,7 +1081,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core
                             writer.Write("<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">");
                             // Values are XML-escaped so that characters such as <, & and quotes
                             // keep the SpreadsheetML valid.
-                            writer.Write(System.Security.SecurityElement.Escape(col.ColumnName.ToString()));
+                            writer.Write(System.Security.SecurityElement.Escape(col.ColumnName));
                             writer.WriteLine("</Data></Cell>");
                         }
                         writer.WriteLine("</Row>");
@@ -1201,7 +1195,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core
                             foreach (DataColumn col in dt.Value.Columns)
                             {
                                 writer.Write("<Cell ss:StyleID=\"s21\"><Data ss:Type=\"String\">");
-                                writer.Write(System.Security.SecurityElement.Escape(col.ColumnName.ToString()));
+                                writer.Write(System.Security.SecurityElement.Escape(col.ColumnName));
                                 writer.WriteLine("</Data></Cell>");
                             }
                             writer.WriteLine("</Row>");

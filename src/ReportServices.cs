@@ -20,7 +20,7 @@ namespace ZENDAVO.JalbeMex.Framework.Core
         /// <summary>Gets the ServerReport to be embeded into the UI</summary>
         public ServerReport ServerReport
         {
-            get { return _reportViewer.ServerReport as ServerReport; }
+            get { return _reportViewer.ServerReport; }
         }
 
         /// <summary>Gets the Parameters collection for the report.</summary>
