@@ -613,8 +613,8 @@ namespace ZENDAVO.JalbeMex.Framework.Core
         /// </summary>
         public static decimal ComputeRoundingAdj(this decimal feeAMT)
         {
-            decimal settlorValue = new decimal(0.05);
-            decimal settlorAdjVal;
+            decimal roundingStep = new decimal(0.05);
+            decimal secondDigitValue;
             // The dot position is taken from the default ToString, while the digit is read from
             // the "0.00" form. Both place the dot at the same index, so indexOfDot + 2 is always
             // the second decimal digit.
@@ -623,13 +623,13 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             // digit.
             if (indexOfDot > 0)
             {
-                settlorAdjVal = Convert.ToDecimal("0.0" + feeAMT.ToString("0.00").Substring(indexOfDot + 2, 1));
+                secondDigitValue = Convert.ToDecimal("0.0" + feeAMT.ToString("0.00").Substring(indexOfDot + 2, 1));
                 // A digit of exactly 5 matches neither branch and falls through to 0.
-                if (settlorAdjVal < settlorValue)
-                    return settlorAdjVal;
-                if (settlorAdjVal > settlorValue)
+                if (secondDigitValue < roundingStep)
+                    return secondDigitValue;
+                if (secondDigitValue > roundingStep)
                 {
-                    return (settlorAdjVal - settlorValue);
+                    return (secondDigitValue - roundingStep);
                 }
             }
             return new decimal(0);
