@@ -1874,7 +1874,6 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             return startDate.AddDays(daysCount - 1);
         }
 
-        #region TPGWorkInProgress
         /// <summary>
         /// Selects which weekend day counts as a working day in GetWorkingDay. None excludes both
         /// Saturday and Sunday.
@@ -1886,7 +1885,6 @@ namespace ZENDAVO.JalbeMex.Framework.Core
             Both,
             None
         }
-        #endregion TPGWorkInProgress
 
         /// <summary>
         /// For Nullable&lt;T&gt;, a null value returns null and any other value converts to T.
